@@ -1,0 +1,227 @@
+#pragma warning disable 1591
+
+namespace AxCTNEDITLib {
+    
+    
+    /// <summary>
+    ///Auxiliary Class _DctNEditEvents.EditErrorEvent
+    ///</summary>
+    public class _DctNEditEvents_EditErrorEvent {
+        
+        public short nError;
+        
+        /// <param name="nError">short</param>
+        public _DctNEditEvents_EditErrorEvent(
+                    short nError) {
+            this.nError = nError;
+        }
+    }
+    
+    /// <summary>
+    ///Auxiliary Class _DctNEditEvents.ClickSpinEvent
+    ///</summary>
+    public class _DctNEditEvents_ClickSpinEvent {
+        
+        public short nButton;
+        
+        /// <param name="nButton">short</param>
+        public _DctNEditEvents_ClickSpinEvent(
+                    short nButton) {
+            this.nButton = nButton;
+        }
+    }
+    
+    /// <summary>
+    ///Auxiliary Class _DctNEditEvents.KeyUpEvent
+    /// </summary>
+    public class _DctNEditEvents_KeyUpEvent {
+
+        public short keyCode;
+        public short shift;
+
+        /// <param name="keyCode">short</param>
+        /// <param name="shift">short</param>
+        public _DctNEditEvents_KeyUpEvent(
+                    short keyCode,
+                    short shift) {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+    
+    /// <summary>
+    ///Auxiliary Class _DctNEditEvents.KeyPressEvent
+    ///</summary>
+    public class _DctNEditEvents_KeyPressEvent {
+        
+        public short keyAscii;
+        
+        /// <param name="keyAscii">short</param>
+        public _DctNEditEvents_KeyPressEvent(
+                    short keyAscii) {
+            this.keyAscii = keyAscii;
+        }
+    }
+    
+    /// <summary>
+    ///Auxiliary Class _DctNEditEvents.KeyDownEvent
+    ///</summary>
+    public class _DctNEditEvents_KeyDownEvent {
+
+        public short keyCode;
+        public short shift;
+
+        /// <param name="keyCode">short</param>
+        /// <param name="shift">short</param>
+        public _DctNEditEvents_KeyDownEvent(
+                    short keyCode,
+                    short shift) {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+    
+    /// <summary>
+    ///Event sink that forwards DctNEdit control events to the AxctNEdit host.
+    ///</summary>
+    public class AxctNEditEventMulticaster : CTNEDITLib._DctNEditEvents {
+
+        private AxctNEdit parent;
+
+        public AxctNEditEventMulticaster(AxctNEdit parent) {
+            this.parent = parent;
+        }
+
+        /// <summary>
+        ///Перед первым выводом на экран возникает это событие.
+        ///</summary>
+        public virtual void FirstDraw() {
+            System.EventArgs e = new System.EventArgs();
+            this.parent.RaiseOnFirstDraw(this.parent, e);
+        }
+
+        /// <summary>
+        ///Возникает при наведении мыши на объект.
+        ///</summary>
+        public virtual void MouseOn() {
+            System.EventArgs e = new System.EventArgs();
+            this.parent.RaiseOnMouseOn(this.parent, e);
+        }
+
+        /// <summary>
+        ///Возникает при изменении документа пользователем.
+        ///</summary>
+        public virtual void Change() {
+            System.EventArgs e = new System.EventArgs();
+            this.parent.RaiseOnChange(this.parent, e);
+        }
+
+        /// <summary>
+        ///Событие наступает при ошибке редактирования. 
+        ///</summary>
+        public virtual void EditError(short nError) {
+            _DctNEditEvents_EditErrorEvent e = new _DctNEditEvents_EditErrorEvent(nError);
+            this.parent.RaiseOnEditError(this.parent, e);
+        }
+
+        /// <summary>
+        ///Щелчок по крутилке.
+        ///</summary>
+        public virtual void ClickSpin(short nButton) {
+            _DctNEditEvents_ClickSpinEvent e = new _DctNEditEvents_ClickSpinEvent(nButton);
+            this.parent.RaiseOnClickSpin(this.parent, e);
+        }
+
+        /// <summary>
+        ///Щелчок по раскрывающейся кнопке.
+        ///</summary>
+        public virtual void ClickDrop() {
+            System.EventArgs e = new System.EventArgs();
+            this.parent.RaiseOnClickDrop(this.parent, e);
+        }
+
+        /// <summary>
+        ///Отпускание кнопки мыши.
+        ///</summary>
+        public virtual void MouseUp(short button, short shift, int x, int y) {
+            _DctNEditEvents_MouseUpEvent e = new _DctNEditEvents_MouseUpEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseUpEvent(this.parent, e);
+        }
+
+        /// <summary>
+        ///Движение указателя мыши.
+        ///</summary>
+        public virtual void MouseMove(short button, short shift, int x, int y) {
+            _DctNEditEvents_MouseMoveEvent e = new _DctNEditEvents_MouseMoveEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseMoveEvent(this.parent, e);
+        }
+
+        /// <summary>
+        ///Нажатие кнопки мыши.
+        ///</summary>
+        public virtual void MouseDown(short button, short shift, int x, int y) {
+            _DctNEditEvents_MouseDownEvent e = new _DctNEditEvents_MouseDownEvent(button, shift, x, y );
+            this.parent.RaiseOnMouseDownEvent(this.parent, e);
+        }
+
+        /// <summary>
+        ///Отпускание клавиши.
+        ///</summary>
+        public virtual void KeyUp(ref short keyCode, short shift) {
+            _DctNEditEvents_KeyUpEvent e = new _DctNEditEvents_KeyUpEvent(keyCode, shift);
+            this.parent.RaiseOnKeyUpEvent(this.parent, e);
+            keyCode = e.keyCode;
+        }
+
+        /// <summary>
+        ///Событие наступает в момент нажатия пользователем клавиши на
+        ///печатаемой клавиатуре.
+        ///</summary>
+        public virtual void KeyPress(ref short keyAscii) {
+            _DctNEditEvents_KeyPressEvent e = new _DctNEditEvents_KeyPressEvent(keyAscii);
+            this.parent.RaiseOnKeyPressEvent(this.parent, e);
+            keyAscii = e.keyAscii;
+        } 
+
+        /// <summary>
+        ///Нажатие клавиши.
+        /// </summary>
+        public virtual void KeyDown(ref short keyCode, short shift) {
+            _DctNEditEvents_KeyDownEvent e = new _DctNEditEvents_KeyDownEvent(keyCode,shift);
+            this.parent.RaiseOnKeyDownEvent(this.parent, e);
+            keyCode = e.keyCode;
+        }
+
+        /// <summary>
+        ///Двойной щелчок мыши
+        ///</summary>
+        public virtual void DblClick() {
+            System.EventArgs e = new System.EventArgs();
+            this.parent.RaiseOnDblClick(this.parent, e);
+        }
+
+        /// <summary>
+        ///Одинарный щелчок мыши
+        ///</summary>
+        public virtual void Click() {
+            System.EventArgs e = new System.EventArgs();
+            this.parent.RaiseOnClickEvent(this.parent, e);
+        }
+    }
+    
+    /// <summary>
+    ///Delegate Declarations
+    ///</summary>
+    /// <param name="sender">Control which fired event</param>
+    /// <param name="e">Arguments associated with this event</param>
+    public delegate void _DctNEditEvents_ClickSpinEventHandler(object sender, _DctNEditEvents_ClickSpinEvent e); 
+    public delegate void _DctNEditEvents_EditErrorEventHandler(object sender, _DctNEditEvents_EditErrorEvent e);
+    public delegate void _DctNEditEvents_KeyDownEventHandler(object sender, _DctNEditEvents_KeyDownEvent e);
+    public delegate void _DctNEditEvents_KeyPressEventHandler(object sender, _DctNEditEvents_KeyPressEvent e);
+    public delegate void _DctNEditEvents_KeyUpEventHandler(object sender, _DctNEditEvents_KeyUpEvent e);
+    public delegate void _DctNEditEvents_MouseDownEventHandler(object sender, _DctNEditEvents_MouseDownEvent e);
+    public delegate void _DctNEditEvents_MouseMoveEventHandler(object sender, _DctNEditEvents_MouseMoveEvent e);
+    public delegate void _DctNEditEvents_MouseUpEventHandler(object sender, _DctNEditEvents_MouseUpEvent e);
+}
+
+#pragma warning restore 1591
