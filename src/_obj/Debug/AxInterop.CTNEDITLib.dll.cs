@@ -82,6 +82,84 @@ namespace AxCTNEDITLib {
     }
     
     /// <summary>
+    ///Auxiliary Class _DctNEditEvents.MouseUpEvent
+    ///</summary>
+    public class _DctNEditEvents_MouseUpEvent {
+
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        /// <param name="button">short</param>
+        /// <param name="shift">short</param>
+        /// <param name="x">int</param>
+        /// <param name="y">int</param>
+        public _DctNEditEvents_MouseUpEvent(
+                    short button,
+                    short shift,
+                    int x,
+                    int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    /// <summary>
+    ///Auxiliary Class _DctNEditEvents.MouseMoveEvent
+    ///</summary>
+    public class _DctNEditEvents_MouseMoveEvent {
+
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        /// <param name="button">short</param>
+        /// <param name="shift">short</param>
+        /// <param name="x">int</param>
+        /// <param name="y">int</param>
+        public _DctNEditEvents_MouseMoveEvent(
+                    short button,
+                    short shift,
+                    int x,
+                    int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    /// <summary>
+    ///Auxiliary Class _DctNEditEvents.MouseDownEvent
+    ///</summary>
+    public class _DctNEditEvents_MouseDownEvent {
+
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        /// <param name="button">short</param>
+        /// <param name="shift">short</param>
+        /// <param name="x">int</param>
+        /// <param name="y">int</param>
+        public _DctNEditEvents_MouseDownEvent(
+                    short button,
+                    short shift,
+                    int x,
+                    int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    /// <summary>
     ///Event sink that forwards DctNEdit control events to the AxctNEdit host.
     ///</summary>
     public class AxctNEditEventMulticaster : CTNEDITLib._DctNEditEvents {
