@@ -11,6 +11,7 @@ namespace Example {
     ///</summary>
     public static class Program {
 
+        [STAThread]
         public static void Main(string[] args) {
             AxctNEdit edit = new AxctNEdit();
             try {
