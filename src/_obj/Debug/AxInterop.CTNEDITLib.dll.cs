@@ -174,72 +174,63 @@ namespace AxCTNEDITLib {
         ///Перед первым выводом на экран возникает это событие.
         ///</summary>
         public virtual void FirstDraw() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnFirstDraw(this.parent, e);
+            this.parent.RaiseOnFirstDraw(this.parent, new System.EventArgs());
         }
 
         /// <summary>
         ///Возникает при наведении мыши на объект.
         ///</summary>
         public virtual void MouseOn() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnMouseOn(this.parent, e);
+            this.parent.RaiseOnMouseOn(this.parent, new System.EventArgs());
         }
 
         /// <summary>
         ///Возникает при изменении документа пользователем.
         ///</summary>
         public virtual void Change() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnChange(this.parent, e);
+            this.parent.RaiseOnChange(this.parent, new System.EventArgs());
         }
 
         /// <summary>
         ///Событие наступает при ошибке редактирования. 
         ///</summary>
         public virtual void EditError(short nError) {
-            _DctNEditEvents_EditErrorEvent e = new _DctNEditEvents_EditErrorEvent(nError);
-            this.parent.RaiseOnEditError(this.parent, e);
+            this.parent.RaiseOnEditError(this.parent, new _DctNEditEvents_EditErrorEvent(nError));
         }
 
         /// <summary>
         ///Щелчок по крутилке.
         ///</summary>
         public virtual void ClickSpin(short nButton) {
-            _DctNEditEvents_ClickSpinEvent e = new _DctNEditEvents_ClickSpinEvent(nButton);
-            this.parent.RaiseOnClickSpin(this.parent, e);
+            this.parent.RaiseOnClickSpin(this.parent, new _DctNEditEvents_ClickSpinEvent(nButton));
         }
 
         /// <summary>
         ///Щелчок по раскрывающейся кнопке.
         ///</summary>
         public virtual void ClickDrop() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnClickDrop(this.parent, e);
+            this.parent.RaiseOnClickDrop(this.parent, new System.EventArgs());
         }
 
         /// <summary>
         ///Отпускание кнопки мыши.
         ///</summary>
         public virtual void MouseUp(short button, short shift, int x, int y) {
-            _DctNEditEvents_MouseUpEvent e = new _DctNEditEvents_MouseUpEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseUpEvent(this.parent, e);
+            this.parent.RaiseOnMouseUpEvent(this.parent, new _DctNEditEvents_MouseUpEvent(button, shift, x, y));
         }
 
         /// <summary>
         ///Движение указателя мыши.
         ///</summary>
         public virtual void MouseMove(short button, short shift, int x, int y) {
-            _DctNEditEvents_MouseMoveEvent e = new _DctNEditEvents_MouseMoveEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseMoveEvent(this.parent, e);
+            this.parent.RaiseOnMouseMoveEvent(this.parent, new _DctNEditEvents_MouseMoveEvent(button, shift, x, y));
         }
 
         /// <summary>
         ///Нажатие кнопки мыши.
         ///</summary>
         public virtual void MouseDown(short button, short shift, int x, int y) {
-            _DctNEditEvents_MouseDownEvent e = new _DctNEditEvents_MouseDownEvent(button, shift, x, y );
-            this.parent.RaiseOnMouseDownEvent(this.parent, e);
+            this.parent.RaiseOnMouseDownEvent(this.parent, new _DctNEditEvents_MouseDownEvent(button, shift, x, y));
         }
 
         /// <summary>
@@ -274,16 +265,14 @@ namespace AxCTNEDITLib {
         ///Двойной щелчок мыши
         ///</summary>
         public virtual void DblClick() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnDblClick(this.parent, e);
+            this.parent.RaiseOnDblClick(this.parent, new System.EventArgs());
         }
 
         /// <summary>
         ///Одинарный щелчок мыши
         ///</summary>
         public virtual void Click() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnClickEvent(this.parent, e);
+            this.parent.RaiseOnClickEvent(this.parent, new System.EventArgs());
         }
     }
     
