@@ -967,12 +967,12 @@ namespace AxCTNEDITLib {
 		
 		#region Handler for control's events
 		protected override void CreateSink() {
-			// Create a new event muticaster for this instance of 
+			// Create a new event multicaster for this instance of 
 			// control.
 			try {
 				this.eventMulticaster = new AxctNEditEventMulticaster(this);
 				// Advise the connection point so that it will call proper
-				// methods on event muticaster when events are received.
+				// methods on event multicaster when events are received.
 				this.cookie = new AxHost.ConnectionPointCookie(this.ocx, eventMulticaster, typeof(CTNEDITLib._DctNEditEvents));
 			}
 			catch (System.Exception) {
